@@ -1,0 +1,10 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Alpha mode of a level.
+  /// </summary>
+  public enum AlphaHogMode
+  {
+    None
+  }
+}

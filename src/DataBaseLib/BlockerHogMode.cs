@@ -1,0 +1,11 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Whether the level has blockers.
+  /// </summary>
+  public enum BlockerHogMode
+  {
+    None,
+    Blocker
+  }
+}

@@ -1,0 +1,11 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Bonus of a level.
+  /// </summary>
+  public enum BonusHogMode
+  {
+    None,
+    Wander
+  }
+}

@@ -1,0 +1,10 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Bubble mode of a level.
+  /// </summary>
+  public enum BubbleHogMode
+  {
+    None
+  }
+}

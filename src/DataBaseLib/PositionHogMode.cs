@@ -1,0 +1,10 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Position mode of a level.
+  /// </summary>
+  public enum PositionHogMode
+  {
+    None
+  }
+}

@@ -1,0 +1,11 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Restriction of a level.
+  /// </summary>
+  public enum RestrictionHogMode
+  {
+    None,
+    Timer
+  }
+}

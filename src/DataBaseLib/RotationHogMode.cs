@@ -1,0 +1,10 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Rotation mode of a level.
+  /// </summary>
+  public enum RotationHogMode
+  {
+    None
+  }
+}

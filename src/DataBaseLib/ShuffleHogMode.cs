@@ -1,0 +1,11 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Whether the items are shuffled.
+  /// </summary>
+  public enum ShuffleHogMode
+  {
+    None,
+    Shuffle
+  }
+}

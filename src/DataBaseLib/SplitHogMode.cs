@@ -1,0 +1,11 @@
+namespace DataBaseLib
+{
+  /// <summary>
+  /// Whether items are split.
+  /// </summary>
+  public enum SplitHogMode
+  {
+    None,
+    Split
+  }
+}

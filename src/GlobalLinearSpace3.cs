@@ -1,0 +1,9 @@
+namespace GameLogic
+{
+  /// <summary>
+  /// The shared global space.
+  /// </summary>
+  public class GlobalLinearSpace3
+  {
+  }
+}

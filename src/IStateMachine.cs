@@ -1,0 +1,9 @@
+namespace GameLogic
+{
+  /// <summary>
+  /// The machine that runs the states.
+  /// </summary>
+  public interface IStateMachine
+  {
+  }
+}

@@ -1,0 +1,10 @@
+namespace GameLogic
+{
+  /// <summary>
+  /// Music of a state.
+  /// </summary>
+  public enum MusicType
+  {
+    Gameplay
+  }
+}

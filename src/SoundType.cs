@@ -1,0 +1,10 @@
+namespace GameLogic
+{
+  /// <summary>
+  /// Sound that a button plays.
+  /// </summary>
+  public enum SoundType
+  {
+    Click1
+  }
+}
