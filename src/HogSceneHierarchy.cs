@@ -6,7 +6,7 @@ namespace GameLogic
   /// </summary>
   public class HogSceneHierarchy : SceneHierarchy
   {
-    public readonly UnityEngine.Camera Camera2;
+    public readonly UnityEngine.Camera Camera;
     public readonly Canvas SceneCanvas1;
     public readonly Canvas SceneCanvas2;
     public readonly Canvas SceneCanvas3;
@@ -17,7 +17,7 @@ namespace GameLogic
 
     public HogSceneHierarchy()
     {
-      Camera2 = RenderHelper.Find("Camera").GetComponent<UnityEngine.Camera>();
+      Camera = RenderHelper.Find("Camera").GetComponent<UnityEngine.Camera>();
       SceneCanvas1 = Canvas.Find("SceneCanvas1");
       // Each canvas is sized before it is scaled, and all three get the same GridScale so their
       // content lines up.
