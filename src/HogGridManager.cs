@@ -7,13 +7,13 @@ namespace GameLogic
   /// </summary>
   public class HogGridManager
   {
-    public readonly UnityEngine.GameObject PipelineGameobject;
+    public readonly UnityEngine.GameObject PipelineGameObject;
 
     IListener Listener;
 
     public HogGridManager(StateMachineData stateMachineData, AssetBundleManager assetBundleManager, IStateMachine stateMachine, HogProgress progress, HogSceneHierarchy sceneHierarchy, GlobalSettings globalSettings)
     {
-      PipelineGameobject = sceneHierarchy.HogCenter.transform.Find("Pipeline").gameObject;
+      PipelineGameObject = sceneHierarchy.HogCenter.transform.Find("Pipeline").gameObject;
     }
 
     public void SetListener(IListener listener)

@@ -54,8 +54,8 @@ namespace GameLogic
 
       // Fireworks are anchored to the level centre object with an offset of -18.
       FireworkManager = new FireworkManager(SceneHierarchy.HogCenter, -18f);
-      // Needs GridManager.PipelineGameobject, so it must follow the grid manager.
-      PipelineController = new PipelineController(Progress, GridManager.PipelineGameobject);
+      // Needs GridManager.PipelineGameObject, so it must follow the grid manager.
+      PipelineController = new PipelineController(Progress, GridManager.PipelineGameObject);
 
       // Takes every panel and manager, so it is built only after all of them exist.
       FxManager = new HogFxManager(GridManager, LoseWindowPanelGui,

@@ -96,7 +96,7 @@ namespace GameLogic
         switch (StartSettings.SetHogMode)
         {
           case ParamVariant.Banana:
-            text += GetBananamodeInstructionText(StartSettings, Localizer);
+            text += GetBananaModeInstructionText(StartSettings, Localizer);
             break;
           case ParamVariant.Variant1:
             // ThreeMixed colour mode gets its own wording of the Variant1 goal.
@@ -299,7 +299,7 @@ namespace GameLogic
     /// Puts the category name for BananaModeIndex into the "{category}" slot of the Banana
     /// instruction line. Index 1 maps to Banana01 and so on up to 69; any other index throws.
     /// </summary>
-    static string GetBananamodeInstructionText(HogStartSettings startSettings, ILocalizer localizer)
+    static string GetBananaModeInstructionText(HogStartSettings startSettings, ILocalizer localizer)
     {
       var resultText = localizer.GetLocalizedText(LocalizedTextType.InstructionLine19);
       string categoryText = null;
