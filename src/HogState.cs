@@ -1,8 +1,3 @@
-using DataBaseLib;
-using System;
-using UnityEngine;
-using Random = System.Random;
-
 namespace GameLogic
 {
   /// <summary>

@@ -1,5 +1,4 @@
 using DataBaseLib;
-using UnityEngine.Events;
 using Utils;
 
 namespace GameLogic
@@ -253,7 +252,7 @@ namespace GameLogic
 
       // Two newlines put extra space between the rule lines and the scoring section.
       text += "\n\n";
-      switch (this.GameplayMode)
+      switch (GameplayMode)
       {
         // Expert fills "{scoreByTime}" with 10 and "{scoreByHint}" with 500.
         case GameplayMode.Expert:
